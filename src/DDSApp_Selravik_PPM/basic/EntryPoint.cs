@@ -6,10 +6,6 @@ using System.Threading;
 using Spring.Objects.Factory;
 using Spring.Context;
 using Spring.Context.Support;
-using Spring.Objects.Factory.Attributes;	
-using Spring.Aop.Framework;
-using Spring.Transaction;
-using Spring.Transaction.Interceptor;
 
 using vs.com.dalbero.evdalor.telrerel.dci.ped.itf;
 using vs.com.dalbero.evdalor.telrerel.dci.ped.helper;

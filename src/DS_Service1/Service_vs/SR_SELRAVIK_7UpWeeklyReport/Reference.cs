@@ -365,12 +365,12 @@ namespace vs.SR_SELRAVIK_7UpWeeklyReport {
             return base.Channel.進行中事項清單DelAsync(DorvolioUser, 序號);
         }
         
-        public vs.SR_SELRAVIK_7UpWeeklyReport.Dorvolio_Rec526[] 張建明7Up專案getWeeklyOfYear(string DorvolioUser, System.Nullable<int> Year, System.Nullable<int> MaxRecentMonths) {
-            return base.Channel.張建明7Up專案getWeeklyOfYear(DorvolioUser, Year, MaxRecentMonths);
+        public vs.SR_SELRAVIK_7UpWeeklyReport.Dorvolio_Rec526[] brinelor7Up專案getWeeklyOfYear(string DorvolioUser, System.Nullable<int> Year, System.Nullable<int> MaxRecentMonths) {
+            return base.Channel.brinelor7Up專案getWeeklyOfYear(DorvolioUser, Year, MaxRecentMonths);
         }
         
-        public System.Threading.Tasks.Task<vs.SR_SELRAVIK_7UpWeeklyReport.Dorvolio_Rec526[]> 張建明7Up專案getWeeklyOfYearAsync(string DorvolioUser, System.Nullable<int> Year, System.Nullable<int> MaxRecentMonths) {
-            return base.Channel.張建明7Up專案getWeeklyOfYearAsync(DorvolioUser, Year, MaxRecentMonths);
+        public System.Threading.Tasks.Task<vs.SR_SELRAVIK_7UpWeeklyReport.Dorvolio_Rec526[]> brinelor7Up專案getWeeklyOfYearAsync(string DorvolioUser, System.Nullable<int> Year, System.Nullable<int> MaxRecentMonths) {
+            return base.Channel.brinelor7Up專案getWeeklyOfYearAsync(DorvolioUser, Year, MaxRecentMonths);
         }
         
         public vs.SR_SELRAVIK_7UpWeeklyReport.Dorvolio_Rec527[] 完成事項清單Sel(string DorvolioUser, System.Nullable<int> 周次, string 需求編號) {

@@ -5,14 +5,10 @@ using System.Web.Services.Protocols;
 
 using System.Web;
 
-using vs.com.dalbero.evdalor.telrerel.dci.wse.SR_RESOURCE;
-using vs.com.dalbero.evdalor.telrerel.dci.wse.SR_SYS;
 using vs.com.dalbero.pdss.selravik.ppm.itf;
 
 using vs.com.dalbero.evdalor.telrerel.dci.wse.SessionManage;
-using vs.com.dalbero.pdss.selravik.ppm.sr.SR_DailyWork;
 using vs.SR_SELRAVIK_7UpWeeklyReport;
-using vs.com.dalbero.pdss.selravik.ppm.itf.Model.Web_P1;
 using Spring.Objects.Factory;
 using vs.com.dalbero.evdalor.telrerel.dci.wse;
 
