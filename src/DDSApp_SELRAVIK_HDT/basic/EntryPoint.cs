@@ -69,14 +69,14 @@ namespace vs.com.dalbero.pdss.selravik.hdt
 
 		public string List事業群(string sSessionID)
 		{
-            string sCredential = SelravikHelper.getCredential("<SELRAVIK_ACCOUNT>", "<SELRAVIK_PASSWORD>");
+            string sCredential = SelravikHelper.getCredential(DDSHelper.IDCIConfiguration.GlobalParamMap["selravik.account"].ToString(), DDSHelper.IDCIConfiguration.GlobalParamMap["selravik.password"].ToString());
 
             ServiceClient client = new ServiceClient();
 
             Dorvolio_Rec219[] Ary事業群 = client.List事業群(sCredential);
             var sAry事業群 = Ary事業群[0].事業群.ToString();
             
-			return null;
+			return JsonHelper.getInstance().Serialize(Ary事業群);
 		}
 
 		public string getParameters(string sSessionID) { throw new NotImplementedException(); }

@@ -126,12 +126,12 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         public string getWeeklyOfYear(string sSessionID, int Year, int MaxRecentMonths)
         {
             vs.SR_SELRAVIK_PPM.ServiceClient client = new vs.SR_SELRAVIK_PPM.ServiceClient();
-            vs.SR_SELRAVIK_PPM.Dorvolio_Rec526[] aryWeeks = client.張建明7Up專案getWeeklyOfYear(m_sSelravikCredential, 2016, 3);
+            vs.SR_SELRAVIK_PPM.Dorvolio_Rec526[] aryWeeks = client.張建明7Up專案getWeeklyOfYear(m_sSelravikCredential, Year, MaxRecentMonths);
             foreach (var s in aryWeeks)
             {
                 Console.WriteLine("時間段={0}, 起始={1}, 結束={2}", s.時間段, s.週一, s.週日);
             }
-            return null;
+            return JsonHelper.getInstance().Serialize(aryWeeks);
         }
 
         public string getProjectTypes(string sSessionID) { throw new NotImplementedException(); }
