@@ -7,6 +7,7 @@ using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 
+using vs.com.dalbero.pdss.selravik.basic.util;
 using vs.SR_SELRAVIK_7UpWeeklyReport;
 
 namespace SelravikService
@@ -48,8 +49,7 @@ namespace SelravikService
 
 		private void checkCredential(string sDorvolioUser)
 		{
-			string sDecoded = new string((sDorvolioUser ?? "").Select(c => (char)(c ^ 0xE7)).ToArray());
-			if (sDecoded != "," + m_Data.account + "@|@" + m_Data.password + ",") throw new FaultException("SELRAVIK: the credential is refused.");
+			if (sDorvolioUser != SelravikHelper.getCredential(m_Data.account, m_Data.password)) throw new FaultException("SELRAVIK: the credential is refused.");
 		}
 
 		public vs.SR_SELRAVIK_HDT.Dorvolio_Rec219[] List事業群(string DorvolioUser)
