@@ -82,11 +82,15 @@ namespace Selravik.Tests
 		}
 
 		[Fact]
-		public void 地區list_and_getWeeklyOfYear_without_a_DCISoapHeader_answer_nothing()
+		public void The_PPM_jobs_without_a_DCISoapHeader_answer_nothing()
 		{
 			var service = new ASMX_ICELER_PPM();
 
+			Assert.Equal("", service.查詢周報Sel(null, 0, 999999, null, null));
+			Assert.Equal("", service.周報提報人List(null));
+			Assert.Equal("", service.List需求類型(null));
 			Assert.Equal("", service.地區list(null));
+			Assert.Equal("", service.周報週次List(null));
 			Assert.Equal("", service.getWeeklyOfYear(null, 2016, 0));
 		}
 	}

@@ -49,14 +49,38 @@ namespace vs.com.dalbero.pdss.selravik.ppm.wse
         [WebMethod(Description="CIO查詢周報")]
         public string 查詢周報Sel(string sSessionID, int 開始周次, int 結束周次, string s地點編號, string s提報人工號)
         {
-            return  ICELER_PPM_7UpWeeklyReport.查詢周報Sel(null, 開始周次, 結束周次, s地點編號, s提報人工號);
+            try
+            {
+                SessionEntity sEntity = SessionAuthentication.getInstance().checkAuthentication(this.DCISoapHeaderNode);
+                if (sEntity != null)
+                {
+                    return ICELER_PPM_7UpWeeklyReport.查詢周報Sel(sEntity.SessionID, 開始周次, 結束周次, s地點編號, s提報人工號);
+                }
+            }
+            catch (SessionTimeoutException)
+            {
+                System.Web.HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+            }
+            return "";
         }
 
         [SoapHeader("DCISoapHeaderNode", Direction = SoapHeaderDirection.In)]
         [WebMethod(Description = "所有可提報者清單")]
         public string 周報提報人List(string sSessionID)
         {
-            return ICELER_PPM_7UpWeeklyReport.周報提報人List(null);
+            try
+            {
+                SessionEntity sEntity = SessionAuthentication.getInstance().checkAuthentication(this.DCISoapHeaderNode);
+                if (sEntity != null)
+                {
+                    return ICELER_PPM_7UpWeeklyReport.周報提報人List(sEntity.SessionID);
+                }
+            }
+            catch (SessionTimeoutException)
+            {
+                System.Web.HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+            }
+            return "";
         }
 
 
@@ -64,7 +88,19 @@ namespace vs.com.dalbero.pdss.selravik.ppm.wse
         [WebMethod(Description = "所有已定義的需求類型清單")]
         public string List需求類型(string sSessionID)
         {
-            return ICELER_PPM_7UpWeeklyReport.List需求類型(null);
+            try
+            {
+                SessionEntity sEntity = SessionAuthentication.getInstance().checkAuthentication(this.DCISoapHeaderNode);
+                if (sEntity != null)
+                {
+                    return ICELER_PPM_7UpWeeklyReport.List需求類型(sEntity.SessionID);
+                }
+            }
+            catch (SessionTimeoutException)
+            {
+                System.Web.HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+            }
+            return "";
         }
 
         [SoapHeader("DCISoapHeaderNode", Direction = SoapHeaderDirection.In)]
@@ -87,7 +123,19 @@ namespace vs.com.dalbero.pdss.selravik.ppm.wse
         [WebMethod(Description = "目前存在的周次清單(固定周一自動cron產生每個WP角色的新週報請求)")]
         public string 周報週次List(string sSessionID)
         {
-            return ICELER_PPM_7UpWeeklyReport.周報週次List(null);
+            try
+            {
+                SessionEntity sEntity = SessionAuthentication.getInstance().checkAuthentication(this.DCISoapHeaderNode);
+                if (sEntity != null)
+                {
+                    return ICELER_PPM_7UpWeeklyReport.周報週次List(sEntity.SessionID);
+                }
+            }
+            catch (SessionTimeoutException)
+            {
+                System.Web.HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+            }
+            return "";
         }
 
         [SoapHeader("DCISoapHeaderNode", Direction = SoapHeaderDirection.In)]
