@@ -15,8 +15,11 @@ namespace Selravik.Tests
 	{
 		private readonly ASMX_ICELER_PPM m_PPM = new ASMX_ICELER_PPM { DCISoapHeaderNode = new DCISoapHeader { SessionID = "session" } };
 
+		private readonly ServerFixture m_Server;
+
 		public SelravikServiceTests(ServerFixture server)
 		{
+			m_Server = server;
 		}
 
 		private static string[] values(string sJson, string sName)
@@ -30,6 +33,22 @@ namespace Selravik.Tests
 			var service = new ASMX_ICELER_HDT { DCISoapHeaderNode = new DCISoapHeader { SessionID = "session" } };
 
 			Assert.Equal(new[] { "BG1", "BG2" }, values(service.List事業群(null), "事業群"));
+		}
+
+		[Fact]
+		public void List事業群_answers_no_business_group_when_the_service_has_none()
+		{
+			var service = new ASMX_ICELER_HDT { DCISoapHeaderNode = new DCISoapHeader { SessionID = "session" } };
+
+			m_Server.serve("{ 'account': 'selravik', 'password': 'selravik-password', '事業群': [] }");
+			try
+			{
+				Assert.Equal("[]", service.List事業群(null));
+			}
+			finally
+			{
+				m_Server.serve(ServerFixture.DATA);
+			}
 		}
 
 		[Fact]

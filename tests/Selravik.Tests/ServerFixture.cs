@@ -14,14 +14,7 @@ namespace Selravik.Tests
 	// data file written here, once for all tests that share them.
 	public class ServerFixture : IDisposable
 	{
-		private readonly string m_sDataFile = Path.GetTempFileName();
-		private readonly ServiceHost[] m_Hosts;
-
-		public ServerFixture()
-		{
-			Context = Program.createContext(Program.readConfiguration(), new DCIConsoleLog());
-
-			File.WriteAllText(m_sDataFile, @"{
+		public const string DATA = @"{
 				'account': 'selravik', 'password': 'selravik-password',
 				'事業群': [ { '事業群': 'BG1' }, { '事業群': 'BG2' } ],
 				'地區': [ { '地區編號': 'TW', '地區名稱': '台灣' } ],
@@ -31,11 +24,26 @@ namespace Selravik.Tests
 					{ '上傳周報ID': 'R4', '周次': 201605, '地點編號': 'TW', '提報人工號': 'A001' },
 					{ '上傳周報ID': 'R1', '周次': 201601, '地點編號': 'TW', '提報人工號': 'A001' },
 					{ '上傳周報ID': 'R2', '周次': 201602, '地點編號': 'CN', '提報人工號': 'A002' },
-					{ '上傳周報ID': 'R3', '周次': 201602, '地點編號': 'TW', '提報人工號': 'A002' } ] }");
-			m_Hosts = SelravikService.Program.open(m_sDataFile, 8091);
+					{ '上傳周報ID': 'R3', '周次': 201602, '地點編號': 'TW', '提報人工號': 'A002' } ] }";
+
+		private readonly string m_sDataFile = Path.GetTempFileName();
+		private ServiceHost[] m_Hosts = new ServiceHost[0];
+
+		public ServerFixture()
+		{
+			Context = Program.createContext(Program.readConfiguration(), new DCIConsoleLog());
+			serve(DATA);
 		}
 
 		public IApplicationContext Context { get; private set; }
+
+		// Serves the replacement on this data from now on.
+		public void serve(string sData)
+		{
+			foreach (ServiceHost host in m_Hosts) host.Close();
+			File.WriteAllText(m_sDataFile, sData);
+			m_Hosts = SelravikService.Program.open(m_sDataFile, 8091);
+		}
 
 		public void Dispose()
 		{
