@@ -12,7 +12,12 @@ if [ -n "$missing" ]; then
 	DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
 
-pg_ctlcluster 15 main start 2>/dev/null || pg_ctlcluster 15 main status >/dev/null
+# A server that did not stop cleanly leaves its socket lock behind, and a new server refuses to start while
+# another process holds that PID; the lock goes when the cluster is down.
+if ! pg_ctlcluster 15 main status >/dev/null 2>&1; then
+	rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+	pg_ctlcluster 15 main start
+fi
 su postgres -c "psql -qtAc \"SELECT 1 FROM pg_roles WHERE rolname = 'selravik'\"" | grep -q 1 \
 	|| su postgres -c "psql -qc \"CREATE USER selravik PASSWORD 'selravik'\""
 su postgres -c "psql -qtAc \"SELECT 1 FROM pg_database WHERE datname = 'selravik_ppm'\"" | grep -q 1 \
