@@ -14,7 +14,7 @@ fi
 
 # A server that did not stop cleanly leaves its socket lock behind, and a new server refuses to start while
 # another process holds that PID; the lock goes when the cluster is down.
-if ! pg_ctlcluster 15 main status >/dev/null 2>&1; then
+if ! pg_isready -q; then
 	rm -f /var/run/postgresql/.s.PGSQL.5432.lock
 	pg_ctlcluster 15 main start
 fi
