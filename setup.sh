@@ -13,7 +13,7 @@ if [ -n "$missing" ]; then
 fi
 
 # A server that did not stop cleanly leaves its socket lock behind, and a new server refuses to start while
-# another process holds that PID; the lock goes when the cluster is down.
+# another process holds that PID; the lock goes when no server answers.
 if ! pg_isready -q; then
 	rm -f /var/run/postgresql/.s.PGSQL.5432.lock
 	pg_ctlcluster 15 main start
