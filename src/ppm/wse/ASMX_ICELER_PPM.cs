@@ -9,7 +9,6 @@ using vs.com.dalbero.pdss.selravik.ppm.itf;
 
 using vs.com.dalbero.evdalor.telrerel.dci.wse.SessionManage;
 using vs.SR_SELRAVIK_7UpWeeklyReport;
-using Spring.Objects.Factory;
 using vs.com.dalbero.evdalor.telrerel.dci.wse;
 
 namespace vs.com.dalbero.pdss.selravik.ppm.wse
@@ -23,12 +22,12 @@ namespace vs.com.dalbero.pdss.selravik.ppm.wse
         public ICELER_7UpWeeklyReport ICELER_PPM_7UpWeeklyReport { get
         {
             Spring.Context.IApplicationContext springContext = vs.com.dalbero.evdalor.telrerel.dci.wse.HttpListenerWrapper.SpringContext;
-            return ((IObjectFactory)springContext)["SELRAVIK_PPMApp"] as ICELER_7UpWeeklyReport;
+            return springContext["SELRAVIK_PPMApp"] as ICELER_7UpWeeklyReport;
         } }
         public ICELER_PPM ICELER_PPM { get
             {
                 Spring.Context.IApplicationContext springContext = vs.com.dalbero.evdalor.telrerel.dci.wse.HttpListenerWrapper.SpringContext;
-                return ((IObjectFactory)springContext)["SELRAVIK_PPMApp"] as ICELER_PPM;
+                return springContext["SELRAVIK_PPMApp"] as ICELER_PPM;
             } }
 
         // SessionManage
