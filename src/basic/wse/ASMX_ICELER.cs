@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Net;
 
 using System.Web;
 using System.Web.Services;
@@ -31,7 +32,7 @@ namespace vs.com.dalbero.pdss.selravik.basic.wse
 		public string getAspnetUsers(string sSessionID, string sAppID, string sUserID)
 		{ try { if (SessionAuthentication.getInstance().checkAuthentication(DCISoapHeaderNode, null) != null) // 認證
 			{ return ICELER.getAspnetUsers(null, sAppID, sUserID); } 
-			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = 401; } //示舊的Session
+			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized; } //示舊的Session
 			return ""; 
 		}
 
@@ -40,7 +41,7 @@ namespace vs.com.dalbero.pdss.selravik.basic.wse
 		public string getAspnetApplications(string sSessionID, string sAppID)
 		{ try { if (SessionAuthentication.getInstance().checkAuthentication(DCISoapHeaderNode, null) != null) // 認證
 			{ return ICELER.getAspnetApplications(null, sAppID); }
-			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = 401; } //示舊的Session
+			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized; } //示舊的Session
 			return ""; 
 		}
         #endregion ICELER WebMethod Proxy

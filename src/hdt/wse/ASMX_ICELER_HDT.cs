@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Net;
 
 
 using System.Web;
@@ -34,7 +35,7 @@ namespace vs.com.dalbero.pdss.selravik.hdt.wse
         public string List事業群(string sSessionID)
 		{ try { if (SessionAuthentication.getInstance().checkAuthentication(DCISoapHeaderNode, null) != null) // 認證
 			{ return ICELER_HDT.List事業群(null); }
-			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = 401; } //示舊的Session
+			} catch (SessionTimeoutException e) { HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized; } //示舊的Session
 			return ""; 
 		}
 
