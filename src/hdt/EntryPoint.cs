@@ -74,7 +74,6 @@ namespace vs.com.dalbero.pdss.selravik.hdt
             ServiceClient client = new ServiceClient();
 
             Dorvolio_Rec219[] Ary事業群 = client.List事業群(sCredential);
-            var sAry事業群 = Ary事業群.Length > 0 ? Ary事業群[0].事業群.ToString() : null;
             
 			return JsonHelper.getInstance().Serialize(Ary事業群);
 		}
