@@ -86,12 +86,12 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         public string 周報提報人List(string sSessionID)
         {
             ServiceClient client = new ServiceClient();
-            Dorvolio_Rec723[] aryDorvolio_Rec723 = client.周報提報人List(m_sSelravikCredential);
-            foreach (var s in aryDorvolio_Rec723)
+            Dorvolio_Rec723[] ary提報人 = client.周報提報人List(m_sSelravikCredential);
+            foreach (var s in ary提報人)
             {
                 Console.WriteLine("工號={0}, 姓名={1}", s.工號, s.姓名);
             }
-            return JsonHelper.getInstance().Serialize(aryDorvolio_Rec723);
+            return JsonHelper.getInstance().Serialize(ary提報人);
         }
         public string List需求類型(string sSessionID)
         {
