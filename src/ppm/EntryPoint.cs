@@ -96,12 +96,12 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         public string List需求類型(string sSessionID)
         {
             ServiceClient client = new ServiceClient();
-            Dorvolio_Rec353[] aDorvolio_Rec353 = client.List需求類型(m_sSelravikCredential);
-            foreach (var s in aDorvolio_Rec353)
+            Dorvolio_Rec353[] ary需求類型 = client.List需求類型(m_sSelravikCredential);
+            foreach (var s in ary需求類型)
             {
                 Console.WriteLine("需求類型編號={0}, 需求類型名稱={1}", s.需求類型編號, s.需求類型名稱);
             }
-            return JsonHelper.getInstance().Serialize(aDorvolio_Rec353);
+            return JsonHelper.getInstance().Serialize(ary需求類型);
         }
         public string 地區list(string sSessionID)
         {
