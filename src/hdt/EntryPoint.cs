@@ -74,6 +74,7 @@ namespace vs.com.dalbero.pdss.selravik.hdt
             ServiceClient client = new ServiceClient();
 
             Dorvolio_Rec219[] Ary事業群 = client.List事業群(sCredential);
+            client.Close();
             
 			return JsonHelper.getInstance().Serialize(Ary事業群);
 		}

@@ -77,6 +77,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
 
 			ServiceClient client = new ServiceClient();
             Dorvolio_Rec722[] Ary查詢周報Sel = client.查詢周報Sel(m_sSelravikCredential, 開始周次, 結束周次, s地點編號, s提報人工號);
+            client.Close();
 			foreach (var Ite查詢周報Sel in Ary查詢周報Sel)
 			{
 				Console.WriteLine("上傳周報ID={0}, 狀態={1}, 周次={2}, 填報人姓名={3}, 地點名稱={4}, 發布時間={5}, 周報附件={6}, ", Ite查詢周報Sel.上傳周報ID, Ite查詢周報Sel.狀態, Ite查詢周報Sel.周次, Ite查詢周報Sel.填報人姓名, Ite查詢周報Sel.地點名稱, Ite查詢周報Sel.發布時間, Ite查詢周報Sel.周報附件);
@@ -87,6 +88,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         {
             ServiceClient client = new ServiceClient();
             Dorvolio_Rec723[] ary提報人 = client.周報提報人List(m_sSelravikCredential);
+            client.Close();
             foreach (var s in ary提報人)
             {
                 Console.WriteLine("工號={0}, 姓名={1}", s.工號, s.姓名);
@@ -97,6 +99,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         {
             ServiceClient client = new ServiceClient();
             Dorvolio_Rec353[] ary需求類型 = client.List需求類型(m_sSelravikCredential);
+            client.Close();
             foreach (var s in ary需求類型)
             {
                 Console.WriteLine("需求類型編號={0}, 需求類型名稱={1}", s.需求類型編號, s.需求類型名稱);
@@ -107,6 +110,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         {
             ServiceClient client = new ServiceClient();
             Dorvolio_Rec829[] ary地區 = client.地區list2(m_sSelravikCredential);
+            client.Close();
             foreach (var s in ary地區)
             {
                 Console.WriteLine("地區編號={0}, 地區名稱={1}", s.地區編號, s.地區名稱);
@@ -117,6 +121,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         {
             ServiceClient client = new ServiceClient();
             Dorvolio_Rec537[] ary周報週次 = client.周報週次List(m_sSelravikCredential);
+            client.Close();
             foreach (var s in ary周報週次)
             {
                 Console.WriteLine("週次={0}", s.週次);
@@ -127,6 +132,7 @@ namespace vs.com.dalbero.pdss.selravik.ppm
         {
             vs.SR_SELRAVIK_PPM.ServiceClient client = new vs.SR_SELRAVIK_PPM.ServiceClient();
             vs.SR_SELRAVIK_PPM.Dorvolio_Rec526[] aryWeeks = client.張建明7Up專案getWeeklyOfYear(m_sSelravikCredential, Year, MaxRecentMonths);
+            client.Close();
             foreach (var s in aryWeeks)
             {
                 Console.WriteLine("時間段={0}, 起始={1}, 結束={2}", s.時間段, s.週一, s.週日);
