@@ -1,4 +1,5 @@
 using System.Linq;
+using System.ServiceModel;
 
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -81,6 +82,20 @@ namespace Selravik.Tests
 		public void 地區list_answers_the_regions()
 		{
 			Assert.Equal(new[] { "台灣" }, values(m_PPM.地區list(null), "地區名稱"));
+		}
+
+		[Fact]
+		public void 地區list_fails_when_the_service_refuses_the_credential()
+		{
+			m_Server.serve("{ 'account': 'selravik', 'password': 'another-password' }");
+			try
+			{
+				Assert.Throws<FaultException>(() => m_PPM.地區list(null));
+			}
+			finally
+			{
+				m_Server.serve(ServerFixture.DATA);
+			}
 		}
 
 		[Fact]

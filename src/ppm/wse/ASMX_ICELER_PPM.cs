@@ -114,7 +114,10 @@ namespace vs.com.dalbero.pdss.selravik.ppm.wse
                     return ICELER_PPM_7UpWeeklyReport.地區list(null);
                 }
             }
-            catch (Exception) { }
+            catch (SessionTimeoutException)
+            {
+                System.Web.HttpContext.Current.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
+            }
             return "";
         }
 
